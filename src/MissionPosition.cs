@@ -9,3 +9,18 @@ public class MissionPosition : MonoBehaviour
     public Transform PlayerTrans;
     public Transform CamereTrans;
 }
+
+/// <summary>
+/// The places of the world that missions send the player to.
+/// </summary>
+public enum ScenePosType
+{
+    Town,
+    Canyon,
+    Prison,
+    Desert,
+    Woods,
+    Graveyard,
+    Mine,
+    Cave
+}

@@ -263,3 +263,10 @@ public class UI_Map : MonoInstance<UI_Map>, UIBase
 		}
 	}
 }
+
+public enum UIMapTutorialStep
+{
+	Step_ClickUseBlood,
+	Step_ClickBack,
+	Step_Recoiver
+}

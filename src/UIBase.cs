@@ -1,0 +1,6 @@
+public interface UIBase
+{
+	void Show(object param);
+
+	void Hide(object param);
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class UI_Map_MissionDescribe : MonoBehaviour
+{
+	public void Show()
+	{
+		gameObject.SetActiveRecursively(true);
+	}
+}

@@ -1,0 +1,3 @@
+public class UI_Rate : UI_WindowBase<UI_Rate>
+{
+}

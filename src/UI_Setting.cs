@@ -1,0 +1,3 @@
+public class UI_Setting : UI_WindowBase<UI_Setting>
+{
+}

@@ -1,0 +1,3 @@
+public class UI_SevenDaily : UI_WindowBase<UI_SevenDaily>
+{
+}

@@ -1,0 +1,3 @@
+public class UI_VipWindow : UI_WindowBase<UI_VipWindow>
+{
+}

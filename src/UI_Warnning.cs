@@ -1,0 +1,3 @@
+public class UI_Warnning : UI_WindowBase<UI_Warnning>
+{
+}
