@@ -32,9 +32,8 @@ public class UI_MissionRelate_Creator : MonoBehaviour, UIBase
 			//Singleton
 			if (MonoInstance<UI_MissionRelate>.instance == null)
 			{
-				int keyCount = transform.childCount;
 				bool isFindPrefab = false;
-				for (int i = 0; i < keyCount; i++)
+				for (int i = 0; i < transform.childCount; i++)
 				{
 					// This exact name match depends on the child keeping its prefab name.
 					if (transform.GetChild(i).name.Equals(prefabName))

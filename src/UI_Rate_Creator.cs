@@ -30,9 +30,8 @@ public class UI_Rate_Creator : MonoBehaviour, UIBase
 			//Singleton
 			if (MonoInstance<UI_Rate>.instance == null)
 			{
-				int keyCount = transform.childCount;
 				bool isFindPrefab = false;
-				for (int i = 0; i < keyCount; i++)
+				for (int i = 0; i < transform.childCount; i++)
 				{
 					// Uses an exact GameObject name comparison, so the child name must stay
 					// unchanged.

@@ -31,9 +31,8 @@ public class UI_Setting_Creator : MonoBehaviour, UIBase
 			//Singleton
 			if (MonoInstance<UI_Setting>.instance == null)
 			{
-				int keyCount = transform.childCount;
 				bool isFindPrefab = false;
-				for (int i = 0; i < keyCount; i++)
+				for (int i = 0; i < transform.childCount; i++)
 				{
 					// This is an exact name match, so a renamed child will not be found.
 					if (transform.GetChild(i).name.Equals(prefabName))

@@ -31,9 +31,8 @@ public class UI_SevenDaily_Creator : MonoBehaviour, UIBase
 			//Singleton
 			if (MonoInstance<UI_SevenDaily>.instance == null)
 			{
-				int keyCount = transform.childCount;
 				bool isFindPrefab = false;
-				for (int i = 0; i < keyCount; i++)
+				for (int i = 0; i < transform.childCount; i++)
 				{
 					// The child's name must equal the prefab name exactly.
 					if (transform.GetChild(i).name.Equals(prefabName))

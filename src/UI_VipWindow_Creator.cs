@@ -32,10 +32,9 @@ public class UI_VipWindow_Creator : MonoBehaviour, UIBase
 			//Singleton
 			if (MonoInstance<UI_VipWindow>.instance == null)
 			{
-				int keyCount = transform.childCount;
 				bool isFindPrefab = false;
 				// Matching is by exact GameObject name, so the child must keep the prefab name.
-				for (int i = 0; i < keyCount; i++)
+				for (int i = 0; i < transform.childCount; i++)
 				{
 					if (transform.GetChild(i).name.Equals(prefabName))
 					{

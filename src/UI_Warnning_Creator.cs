@@ -31,9 +31,8 @@ public class UI_Warnning_Creator : MonoBehaviour, UIBase
 			//Singleton
 			if (MonoInstance<UI_Warnning>.instance == null)
 			{
-				int keyCount = transform.childCount;
 				bool isFindPrefab = false;
-				for (int i = 0; i < keyCount; i++)
+				for (int i = 0; i < transform.childCount; i++)
 				{
 					// The comparison is by exact name, so the spelling must match the prefab.
 					if (transform.GetChild(i).name.Equals(prefabName))
