@@ -18,15 +18,14 @@ public class UI_Map : MonoInstance<UI_Map>, UIBase
 	
 	public ScreenAdaptorRoot screenAdaptorRoot;
 	
-	private int beferoDepth;
+	private int beforeDepth;
 	#region mono
 	
 	private bool buttonEnable = true;
 	
 	private void Start() 
 	{
-		UIEventListener.Get(buttonStore.gameObject).onClick 
-			= new UIEventListener.VoidDelegate(ButtonOnClicked);
+		UIEventListener.Get(buttonStore.gameObject).onClick = ButtonOnClicked;
 	}
 
 	private void Update()
@@ -84,7 +83,7 @@ public class UI_Map : MonoInstance<UI_Map>, UIBase
 	/// Uses realtimeSinceStartup because time scale is 0 here, and scaled time would never advance.
 	/// It waits about 0.1 s before showing the ad.
 	/// </summary>
-	System.Collections.IEnumerator WaitingToShowAds()
+	IEnumerator WaitingToShowAds()
 	{
 		float startTime = Time.realtimeSinceStartup;
 		while (Time.realtimeSinceStartup - startTime < 0.1f)
