@@ -20,22 +20,22 @@ public static class Program
 
 		// In the tutorial.
 		OpenMap(map);
-		Say("J1 map opens", "time scale " + Time.timeScale + ", minimap " + MiniMapCtrl.Instance.state
+		Say("map opens", "time scale " + Time.timeScale + ", minimap " + MiniMapCtrl.Instance.state
 			+ ", draws its texture " + (mapCtrl.mapTexture.mainTexture == MiniMapCtrl.Instance.GetRenderTexture())
 			+ ", back bar shown " + bar.buttonBack.gameObject.active + ", hint shown " + mapCtrl.AnimalSkinMapObject.active);
 		map.SetTutorialStep(UIMapTutorialStep.Step_ClickUseBlood);
-		Say("J6 use blood", "use button's panel depth " + buttonUse.GetComponent<UIPanel>().depth);
+		Say("use blood", "use button's panel depth " + buttonUse.GetComponent<UIPanel>().depth);
 		map.SetTutorialStep(UIMapTutorialStep.Step_ClickBack);
-		Say("J6 click back", "back button's panel depth " + bar.buttonBack.GetComponent<UIPanel>().depth
+		Say("click back", "back button's panel depth " + bar.buttonBack.GetComponent<UIPanel>().depth
 			+ ", use button still lifted " + (buttonUse.GetComponent<UIPanel>() != null));
 		Scene.Click(bar.buttonBack);
 		map.SetTutorialStep(UIMapTutorialStep.Step_Recoiver);
-		Say("J4 back", "map shown " + map.gameObject.active + ", tutorial's map step finished " + GameDataSave.TutorialMapFinshed
+		Say("back", "map shown " + map.gameObject.active + ", tutorial's map step finished " + GameDataSave.TutorialMapFinshed
 			+ ", env playing " + AudioController.GetInstance().audioSources[(int)AudioName.env].isPlaying
 			+ ", back button lifted " + (bar.buttonBack.GetComponent<UIPanel>() != null));
 		OpenMap(map);
 		Scene.Click(bar.buttonBack);
-		Say("J4 back again", "tutorial words shown " + uiManage.uiCommon.uiTutorial.objectWordsList.active);
+		Say("back again", "tutorial words shown " + uiManage.uiCommon.uiTutorial.objectWordsList.active);
 
 		// After the tutorial.
 		GameDataSave.HasPlayedTutorial = true;
@@ -44,22 +44,22 @@ public static class Program
 		{
 			Engine.Frame();
 		}
-		Say("J1 ad", "seconds since the last full-screen ad " + AndroidUnityInteract.GetShowFullScreenLastTimeDuration());
+		Say("ad", "seconds since the last full-screen ad " + AndroidUnityInteract.GetShowFullScreenLastTimeDuration());
 		Scene.Click(map.uiBackPackCtrl.uiMapList[1]);
-		Say("J5 fox skin", mapCtrl.lAnimalWords.text + " circle at " + mapCtrl.CircleObject.transform.localPosition
+		Say("fox skin", mapCtrl.lAnimalWords.text + " circle at " + mapCtrl.CircleObject.transform.localPosition
 			+ ", camera at " + MiniMapCtrl.Instance.mapCamera.transform.localPosition);
 		Scene.Click(map.uiBackPackCtrl.uiMapList[0]);
-		Say("J5 blood vial", mapCtrl.lAnimalWords.text + " circle shown " + mapCtrl.CircleObject.active);
+		Say("blood vial", mapCtrl.lAnimalWords.text + " circle shown " + mapCtrl.CircleObject.active);
 		mapCtrl.uiMapMove.gameObject.SendMessage("OnPress", true);
-		Say("J5 touch on the map", "hint shown " + mapCtrl.AnimalSkinMapObject.active);
+		Say("touch on the map", "hint shown " + mapCtrl.AnimalSkinMapObject.active);
 		Scene.Click(bar.buttonGemAdd);
-		Say("J4 gem add", "store on " + uiManage.uiStore.priceType + ", called by " + uiManage.uiStore.whichCallMe);
+		Say("gem add", "store on " + uiManage.uiStore.priceType + ", called by " + uiManage.uiStore.whichCallMe);
 		Scene.Click(map.buttonStore);
-		Say("J3 store", "map shown " + map.gameObject.active + ", shop on " + uiManage.uiShop.shopWindow
+		Say("store", "map shown " + map.gameObject.active + ", shop on " + uiManage.uiShop.shopWindow
 			+ ", called by " + uiManage.uiShop.whichCallMe);
 		OpenMap(map);
 		uiManage.HandleMessage(UI_Manage_Message.UMM_Map_Hide, null);
-		Say("J2 map closes", "time scale " + Time.timeScale + ", minimap " + MiniMapCtrl.Instance.state + ", map shown " + map.gameObject.active);
+		Say("map closes", "time scale " + Time.timeScale + ", minimap " + MiniMapCtrl.Instance.state + ", map shown " + map.gameObject.active);
 
 		foreach (UIBase creator in new UIBase[] { Scene.rateCreator, Scene.settingCreator, Scene.sevenDailyCreator,
 			Scene.vipWindowCreator, Scene.warnningCreator, Scene.missionRelateCreator })
@@ -68,21 +68,21 @@ public static class Program
 			creator.Show(null);
 			string shown = holder.GetChild(0).name + " shown " + holder.GetChild(0).gameObject.active;
 			creator.Hide(null);
-			Say("J7 " + creator.GetType().Name, shown + "; hidden, windows kept " + holder.childCount);
+			Say("" + creator.GetType().Name, shown + "; hidden, windows kept " + holder.childCount);
 		}
 		Scene.missionRelateCreator.Show(null);
 		Scene.missionRelateCreator.RetryMission();
-		Say("J8 retry", "game controller's state " + GameCtrl.GetInstance().gameCtrlEntity.state);
+		Say("retry", "game controller's state " + GameCtrl.GetInstance().gameCtrlEntity.state);
 		Scene.missionRelateCreator.GiveUpMission();
-		Say("J8 give up", "game controller's state " + GameCtrl.GetInstance().gameCtrlEntity.state);
+		Say("give up", "game controller's state " + GameCtrl.GetInstance().gameCtrlEntity.state);
 
 		MissionPosCtrl positions = MissionPosCtrl.GetInstance();
-		Say("J9 canyon", positions.GetMissionPosition(ScenePosType.Canyon).name + ", player point "
+		Say("canyon", positions.GetMissionPosition(ScenePosType.Canyon).name + ", player point "
 			+ (positions.GetMissionPlayerPos(ScenePosType.Town) != null) + " in town, cave " + (positions.GetMissionCamPos(ScenePosType.Cave) != null));
-		Say("J10 NPC line 1", PermanentNpcLineCtrl.GetInstance().GetPermanentNpcPosLine(1).listPos.Count + " stops");
-		Say("J11 scene audio", Scene.audioSceneCtrl.GetInstance().envAudio.name);
-		Say("J12 cards", "on " + SystemInfo.systemMemorySize + " MB: " + Scene.cardForBadPhone.CardsForBadPhone[1].localPosition);
-		Say("J13 mission texts", MissionString.MissionMainTitle[2] + ": " + MissionString.GetLittleMissionMainDescribe(2, 0));
+		Say("NPC line 1", PermanentNpcLineCtrl.GetInstance().GetPermanentNpcPosLine(1).listPos.Count + " stops");
+		Say("scene audio", Scene.audioSceneCtrl.GetInstance().envAudio.name);
+		Say("cards", "on " + SystemInfo.systemMemorySize + " MB: " + Scene.cardForBadPhone.CardsForBadPhone[1].localPosition);
+		Say("mission texts", MissionString.MissionMainTitle[2] + ": " + MissionString.GetLittleMissionMainDescribe(2, 0));
 
 		// On a very bad phone.
 		Scene.Load(512);
@@ -90,8 +90,8 @@ public static class Program
 		map = UI_Manage.GetInstance().uiMap;
 		OpenMap(map);
 		Scene.Click(map.buttonStore);
-		Say("J3 store on a bad phone", UI_Manage.GetInstance().uiCommon.uiWordHints.lWords.text + " map shown " + map.gameObject.active);
-		Say("J12 cards", "on " + SystemInfo.systemMemorySize + " MB: " + Scene.cardForBadPhone.CardsForBadPhone[1].localPosition);
+		Say("store on a bad phone", UI_Manage.GetInstance().uiCommon.uiWordHints.lWords.text + " map shown " + map.gameObject.active);
+		Say("cards", "on " + SystemInfo.systemMemorySize + " MB: " + Scene.cardForBadPhone.CardsForBadPhone[1].localPosition);
 	}
 
 	static void OpenMap(UI_Map map)
