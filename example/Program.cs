@@ -68,7 +68,7 @@ public static class Program
 			creator.Show(null);
 			string shown = holder.GetChild(0).name + " shown " + holder.GetChild(0).gameObject.active;
 			creator.Hide(null);
-			Say("" + creator.GetType().Name, shown + "; hidden, windows kept " + holder.childCount);
+			Say(creator.GetType().Name, shown + "; hidden, windows kept " + holder.childCount);
 		}
 		Scene.missionRelateCreator.Show(null);
 		Scene.missionRelateCreator.RetryMission();
